@@ -24,5 +24,13 @@ namespace CoTime.Model
         }
     }
 
-
+    public enum ActType
+    {
+        AddEsti,
+        AddPomo,
+        AbanPomo,
+        AddInte,
+        AddExte,
+        Done
+    }
 }

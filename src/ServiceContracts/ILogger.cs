@@ -1,0 +1,7 @@
+namespace CoTime.ServiceContracts
+{
+    public interface ILogger
+    {
+        void Log(string message);
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoTime.ViewModel
+{
+    public abstract class ViewModelBase
+    {
+        public string DisplayName { get; protected set; }
+    }
+}
