@@ -12,7 +12,7 @@ namespace CoTime
 				if (child != null && child is T && string.Equals(name, child.Name))
 					return (T)child;
 
-				T ret = FindChildByName<T>(child, name);
+				T ret = child != null ? FindChildByName<T>(child, name) : null;
 				if (ret != null) return ret;
 			}
 			return null;
@@ -34,8 +34,8 @@ namespace CoTime
 				var child = VisualTreeHelper.GetChild(parent, i) as FrameworkElement;
 				if (child != null && child is T)
 					return (T)child;
-				if (includeChildren) {
-					T ret = First<T> (child);
+				if (includeChildren && child != null) {
+					T ret = First<T> (child, includeChildren);
 					if (ret != null) return ret;
 				}
 			}

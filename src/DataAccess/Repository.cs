@@ -94,12 +94,12 @@ namespace CoTime.DataAccess
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(List<T>));
                     result = xmlSerializer.Deserialize(reader) as List<T>;
                 }
-                catch (InvalidOperationException invalid)
+                catch (InvalidOperationException invalid) when (reader.Length == 0)
                 {
                     result = new List<T>();
                     logger.Log(invalid.Message);
                 }
-                catch (XmlException xmlException)
+                catch (XmlException xmlException) when (reader.Length == 0)
                 {
                     result = new List<T>();
                     logger.Log(xmlException.Message);

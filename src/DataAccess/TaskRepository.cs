@@ -98,12 +98,12 @@ namespace CoTime.DataAccess
                     XmlSerializer ser = new XmlSerializer(typeof(List<Task>));
                     tasks = ser.Deserialize(reader) as List<Task>;
                 }
-                catch (InvalidOperationException ex)    // no file exists
+                catch (InvalidOperationException ex) when (reader.Length == 0)    // no file exists
                 {
                     tasks = new List<Task>();
                     logger.Log(ex.Message);
                 }
-                catch (XmlException ex) // file is empty
+                catch (XmlException ex) when (reader.Length == 0) // file is empty
                 {
                     tasks = new List<Task>();
                     logger.Log(ex.Message);

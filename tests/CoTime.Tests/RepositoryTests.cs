@@ -39,5 +39,15 @@ namespace CoTime.Tests
 
             Assert.Throws<ArgumentException>(() => repository.AddItem(act));
         }
+
+        [Fact]
+        public void DamagedFileThrowsAndEmptyFileGivesNoItems()
+        {
+            string damaged = Path.GetTempFileName();
+            File.WriteAllText(damaged, "<ArrayOfAct><Act Type=");
+
+            Assert.Empty(new Repository<Act>(Path.GetTempFileName()).GetItems());
+            Assert.Throws<InvalidOperationException>(() => new Repository<Act>(damaged));
+        }
     }
 }

@@ -51,14 +51,17 @@ namespace CoTime.Tests
         }
 
         [Fact]
-        public void MissingOrEmptyFileGivesNoTasksAndIsLogged()
+        public void MissingOrEmptyFileGivesNoTasksAndIsLoggedButDamagedFileThrows()
         {
             string log = Path.Combine(Config.AppPath, "CoTime.log");
             string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            string damaged = Path.GetTempFileName();
+            File.WriteAllText(damaged, "<ArrayOfTask><Task><Title>Keep");
             File.Delete(log);
 
             Assert.Empty(new TaskRepository(missing).GetTasks());
             Assert.Empty(new TaskRepository(Path.GetTempFileName()).GetTasks());
+            Assert.Throws<InvalidOperationException>(() => new TaskRepository(damaged));
             Assert.Equal(2, File.ReadAllLines(log).Length);
         }
     }
